@@ -892,4 +892,8 @@ public partial class SimManager : MonoBehaviour{
 	//initial save if doesn't happen on time
 	bool initSet = true;
 
+	void Awake(){
+		instance = this;
+	}
+
 }
