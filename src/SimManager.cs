@@ -797,6 +797,7 @@ public partial class SimManager : MonoBehaviour{
 	bool isBonding = false;
 	
 	
+	[System.Serializable]
 	struct BondActions{
 		public string actionString;
 		/// <summary>
