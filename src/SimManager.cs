@@ -314,7 +314,7 @@ public partial class SimManager : MonoBehaviour{
 	/// entries, matching mateunlockLevels and mateAliveStatus.
 	/// </summary>
 	int[] mateCurExperience = new int[]{1,1,1,1,1};
-	#pragma warning restore 618
+	#pragma warning restore 414
 	int[] mateExperienceToNextLevel = new int[] {1000,1000,1000,1000,1000};
 	int[] mateCurrentLevel = new int[]{1,1,1,1,1};
 	[SerializeField]
